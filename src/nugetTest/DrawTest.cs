@@ -1,0 +1,177 @@
+using System;
+using System.IO;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Media;
+using MonoGame.Forms.Controls;
+
+namespace nugetTest
+{
+	public class DrawTest : MonoGameControl
+	{
+		// Message Ticker
+		private string Message = "USB Relay Board Control App (C)2001 - " + DateTime.Now.Year + " Northwind Electronics Inc...... Control five 5 amp relays to turn your devices On or Off...... The perfect companion to our Remote Monitoring System boards...... \"Remote Control Made Easy\"...... Visit us on the web: https://relaycontrol.example or email us at sales@relaycontrol.example........       ";
+
+		/// <summary>
+		/// Ticker x position, starting at 800.
+		/// </summary>
+		public int xxx = 800;
+
+		// RDB Logo 
+		public int yyy = -100;
+		/// <summary>
+		/// Logo x position once the drop-in finishes.
+		/// </summary>
+		public int xx = 75;
+		/// <summary>
+		/// False means the logo is moving right to left.
+		/// </summary>
+		public bool movingLeftRight = false;
+
+		public Texture2D titleTexture;
+
+		public Texture2D rbTexture;
+		public Texture2D rbTexture2;
+		public int counter = 0;
+		public bool ledOnOff = false;
+		public SpriteFont font;
+
+		protected override void Initialize()
+		{
+			base.Initialize();
+
+			// The textures are read straight from files relative to the working directory, and
+			// FileMode.Open throws if a file is missing.
+			using (Stream str = new FileStream("Content/RDBtitle.png", FileMode.Open))
+			{
+				titleTexture = Texture2D.FromStream(GraphicsDevice, str);
+			}
+
+			using (Stream sr = new FileStream("Content/RB1.png", FileMode.Open))
+			{
+				rbTexture = Texture2D.FromStream(GraphicsDevice, sr);
+			}
+
+			using (Stream sst = new FileStream("Content/RB2.png", FileMode.Open))
+			{
+				rbTexture2 = Texture2D.FromStream(GraphicsDevice, sst);
+			}
+
+			font = Editor.Content.Load<SpriteFont>("ComicSans");
+
+			var song = Editor.Content.Load<Song>("RDB");
+
+			// The song loops at 30% volume until exitApp stops it.
+			MediaPlayer.Play(song);
+			MediaPlayer.IsRepeating = true;
+			MediaPlayer.Volume = 0.3f;
+
+		}
+
+
+		protected override void Update(GameTime gameTime)
+		{
+			base.Update(gameTime);
+
+
+		}
+
+		protected override void Draw()
+		{
+			base.Draw();
+
+			GraphicsDevice.Clear(Color.Blue);
+
+			Editor.spriteBatch.Begin();
+
+			counter++;
+
+
+			// The LED picture toggles every 11 frames, since counter counts 1 to 11 before being
+			// reset to 0.
+			if (counter > 10)
+			{
+				if (ledOnOff == false)
+				{
+					counter = 0;
+					ledOnOff = true;
+				}
+				else
+				{
+					counter = 0;
+					ledOnOff = false;
+				}
+			}
+
+			if (ledOnOff == false)
+			{
+				Editor.spriteBatch.Draw(rbTexture, new Vector2(200, 85), Color.White);
+			}
+			else
+			{
+				Editor.spriteBatch.Draw(rbTexture2, new Vector2(200, 85), Color.White);
+			}
+
+
+			// The logo drops in from y = -100 one pixel per frame until y = 11, then bounces
+			// sideways between x = 0 and 160 at y = 10.
+			if (yyy <= 10)
+			{
+				yyy++;
+				Editor.spriteBatch.Draw(titleTexture, new Vector2(75, yyy), Color.White);
+			}
+			else
+			{
+				if (movingLeftRight == false) // Right to Left
+				{
+					xx--;
+					if (xx <= 0)
+					{
+						movingLeftRight = true;
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+					}
+					else
+					{
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+					}
+
+				}
+				else
+				{
+					xx++;
+					if (xx >= 160)
+					{
+						movingLeftRight = false;
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+					}
+					else
+					{
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+					}
+
+				}
+
+			}
+
+			// The ticker moves 3 pixels left per frame; once xxx drops below -10400 it restarts at
+			// 800, so one pass is about 3733 frames long.
+			xxx -= 3;
+
+			Editor.spriteBatch.DrawString(font, Message, new Vector2(xxx, 468), Color.White);
+
+			if (xxx < -10400)
+			{
+				xxx = 800;
+			}
+
+			Editor.spriteBatch.End();
+
+		}
+		public static void exitApp()
+		{
+			MediaPlayer.Stop();
+		}
+
+
+	}
+}
