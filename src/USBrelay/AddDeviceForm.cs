@@ -56,9 +56,10 @@ namespace USBrelay
 
         private void Add_button_Click(object sender, EventArgs e)
         {
-            string tmp = Device_List.GetItemText(Device_List.SelectedItem);
+            // The selected item's text; with nothing selected it is empty (Mono's GetItemText
+            // throws on no item).
+            string tmp = Device_List.Text;
 
-            // With nothing selected the item text is empty.
             if (string.IsNullOrEmpty(tmp))
             {
                 MessageBox.Show("Choose a Relay Board from the list!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -80,21 +80,21 @@ namespace USBrelay
                 RELAY2NC = sqlite_datareader.GetString(11);
                 RELAY2NO = sqlite_datareader.GetString(12);
                 RELAY2CONF = sqlite_datareader.GetString(13);
-                RELAY3NAME = sqlite_datareader.GetString(9);
-                RELAY3NOTES = sqlite_datareader.GetString(10);
-                RELAY3NC = sqlite_datareader.GetString(11);
-                RELAY3NO = sqlite_datareader.GetString(12);
-                RELAY3CONF = sqlite_datareader.GetString(13);
-                RELAY4NAME = sqlite_datareader.GetString(14);
-                RELAY4NOTES = sqlite_datareader.GetString(15);
-                RELAY4NC = sqlite_datareader.GetString(16);
-                RELAY4NO = sqlite_datareader.GetString(17);
-                RELAY4CONF = sqlite_datareader.GetString(18);
-                RELAY5NAME = sqlite_datareader.GetString(19);
-                RELAY5NOTES = sqlite_datareader.GetString(20);
-                RELAY5NC = sqlite_datareader.GetString(21);
-                RELAY5NO = sqlite_datareader.GetString(22);
-                RELAY5CONF = sqlite_datareader.GetString(23);
+                RELAY3NAME = sqlite_datareader.GetString(14);
+                RELAY3NOTES = sqlite_datareader.GetString(15);
+                RELAY3NC = sqlite_datareader.GetString(16);
+                RELAY3NO = sqlite_datareader.GetString(17);
+                RELAY3CONF = sqlite_datareader.GetString(18);
+                RELAY4NAME = sqlite_datareader.GetString(19);
+                RELAY4NOTES = sqlite_datareader.GetString(20);
+                RELAY4NC = sqlite_datareader.GetString(21);
+                RELAY4NO = sqlite_datareader.GetString(22);
+                RELAY4CONF = sqlite_datareader.GetString(23);
+                RELAY5NAME = sqlite_datareader.GetString(24);
+                RELAY5NOTES = sqlite_datareader.GetString(25);
+                RELAY5NC = sqlite_datareader.GetString(26);
+                RELAY5NO = sqlite_datareader.GetString(27);
+                RELAY5CONF = sqlite_datareader.GetString(28);
                 if (string.Equals(_relaynum, "1"))
                 {
                     // Setting Text from code raises TextChanged, so stored values pass through

@@ -284,6 +284,7 @@ namespace USBrelay
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(93, 22);
             this.exitToolStripMenuItem.Text = "Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.Exit_button_Click);
             // 
             // optionsToolStripMenuItem
             // 
