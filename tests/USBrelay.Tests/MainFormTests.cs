@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -43,13 +44,17 @@ namespace USBrelay.Tests
         }
 
         [Fact]
-        public void Delete_RemovesTheChosenBoard_FromTableAndList()
+        public void Delete_RemovesTheChosenBoard_FromTableAndList_AndDisconnects()
         {
+            Environment.SetEnvironmentVariable("USBRELAY_HID_DEVICES", "0000:01AF:BelvoDex");
             Execute("INSERT INTO Main(PID, DEFAULTBOARD) VALUES ('01AF', 'YES'), ('02B0', 'NO')");
             MainForm main = OpenMainForm();
+            Invoke(main, "Connect_button_Click");
+            Assert.True(main.connected);
 
             Invoke(main, "DELETE_Device_button_Click");
 
+            Assert.False(main.connected);
             Assert.Equal(new[] { "02B0" }, Rows("SELECT PID FROM Main"));
             Assert.Equal(new object[] { "02B0 - USB Relay Board 5s" }, Field<ComboBox>(main, "USBrelayBoards_combo_box").Items.Cast<object>());
         }
