@@ -24,14 +24,6 @@ namespace USBrelay.Tests
                 Execute("UPDATE Main SET RELAY" + n + "NAME = 'Name " + n + "', RELAY" + n + "NOTES = 'Notes " + n + "', RELAY" + n + "NC = 'Closed " + n + "', RELAY" + n + "NO = 'Open " + n + "'");
         }
 
-        private static MainForm Connect()
-        {
-            MainForm main = OpenMainForm();
-            Invoke(main, "Connect_button_Click");
-            Assert.True(main.connected);
-            return main;
-        }
-
         /// <summary>
         /// The board's status report, asked for as MainForm asks for it.
         /// </summary>

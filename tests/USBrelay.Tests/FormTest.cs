@@ -50,6 +50,17 @@ namespace USBrelay.Tests
             return main;
         }
 
+        /// <summary>
+        /// MainForm as the program opens it, connected to its preselected board.
+        /// </summary>
+        protected static MainForm Connect()
+        {
+            MainForm main = OpenMainForm();
+            Invoke(main, "Connect_button_Click");
+            Assert.True(main.connected);
+            return main;
+        }
+
         protected static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, Members).GetValue(target);

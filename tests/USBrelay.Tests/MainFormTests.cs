@@ -48,9 +48,7 @@ namespace USBrelay.Tests
         {
             Environment.SetEnvironmentVariable("USBRELAY_HID_DEVICES", "0000:01AF:BelvoDex");
             Execute("INSERT INTO Main(PID, DEFAULTBOARD) VALUES ('01AF', 'YES'), ('02B0', 'NO')");
-            MainForm main = OpenMainForm();
-            Invoke(main, "Connect_button_Click");
-            Assert.True(main.connected);
+            MainForm main = Connect();
 
             Invoke(main, "DELETE_Device_button_Click");
 

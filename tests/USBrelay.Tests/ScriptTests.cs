@@ -16,8 +16,7 @@ namespace USBrelay.Tests
         {
             Environment.SetEnvironmentVariable("USBRELAY_HID_DEVICES", "0000:2001:BelvoDex");
             Execute("INSERT INTO Main(PID, DEFAULTBOARD, RELAY1NAME, RELAY5NAME) VALUES ('2001', 'YES', 'Pump', 'Fan')");
-            MainForm main = OpenMainForm();
-            Invoke(main, "Connect_button_Click");
+            MainForm main = Connect();
             WithDialogs(() => Invoke(main, "RelayScripts_button_Click"), scripts =>
             {
                 handle(scripts);
