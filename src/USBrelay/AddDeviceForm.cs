@@ -89,6 +89,7 @@ namespace USBrelay
                     if (object.Equals(pid_exists, pid))
                     {
                         MessageBox.Show("Relay Board " + pid + " already entered in database!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        sqlite_datareader.Close();
                         sqlite_conn.Close();
                         return;
                     }

@@ -90,9 +90,9 @@ namespace USBrelay.Tests
         }
 
         [Fact]
-        public void AddDevice_RefusesAStoredPid_AndNothingChosen()
+        public void AddDevice_RefusesAStoredPid_AndNothingChosen_ThenAddsAnotherBoard()
         {
-            Environment.SetEnvironmentVariable("USBRELAY_HID_DEVICES", "0000:0C01:BelvoDex");
+            Environment.SetEnvironmentVariable("USBRELAY_HID_DEVICES", "0000:0C01:BelvoDex;0000:0C02:BelvoDex");
             Execute("INSERT INTO Main(PID) VALUES ('0C01')");
             MainForm main = OpenMainForm();
             List<string> shown = null;
@@ -104,12 +104,13 @@ namespace USBrelay.Tests
                     Invoke(dialog, "Add_button_Click");
                     Field<ListBox>(dialog, "Device_List").SelectedIndex = 0;
                     Invoke(dialog, "Add_button_Click");
+                    Field<ListBox>(dialog, "Device_List").SelectedIndex = 1;
+                    Invoke(dialog, "Add_button_Click");
                 });
-                dialog.Close();
             });
 
-            Assert.Equal(new[] { Choose, "Relay Board 0C01 already entered in database!" }, shown);
-            Assert.Equal(new[] { "0C01" }, Rows("SELECT PID FROM Main"));
+            Assert.Equal(new[] { Choose, "Relay Board 0C01 already entered in database!", "Relay Board 0C02 has been added to the database!" }, shown);
+            Assert.Equal(new[] { "0C01", "0C02" }, Rows("SELECT PID FROM Main"));
         }
 
         [Fact]
