@@ -114,7 +114,11 @@ namespace USBrelay
             {
                 sqlite_conn.Open();
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
+            }
 
             return sqlite_conn;
         }

@@ -499,8 +499,10 @@ namespace USBrelay
             {
                 sqlite_conn.Open();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
             return sqlite_conn;
         }

@@ -427,8 +427,7 @@ namespace USBrelay
 
         /// <summary>
         /// Opens the database file in the user's roaming application data folder. If Open throws,
-        /// the exception is dropped and the connection comes back unopened, so the caller's first
-        /// command on it is where the error surfaces.
+        /// the error is shown and the exception goes on to the caller.
         /// </summary>
         public SQLiteConnection CreateConnection()
         {
@@ -442,8 +441,10 @@ namespace USBrelay
             {
                 sqlite_conn.Open();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
             return sqlite_conn;
         }

@@ -73,6 +73,7 @@ namespace USBrelay
         {
             InitializeComponent();
             sqlite_conn = CreateConnection();
+            sqlite_conn.Close();
             UpdateComboBox();
 
 
@@ -531,6 +532,8 @@ namespace USBrelay
             fw_oct2_label.Text = Convert.ToChar(request[10]).ToString();
             fw_oct3_label.Text = Convert.ToChar(request[11]).ToString();
             fw_oct4_label.Text = Convert.ToChar(request[12]).ToString();
+
+            dev.Close();
         }
 
 
@@ -560,8 +563,10 @@ namespace USBrelay
             {
                 sqlite.Open();  //Initiate connection to the db
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
             return sqlite;
         }

@@ -75,8 +75,10 @@ namespace USBrelay
             {
                 sqlite.Open();  //Initiate connection to the db
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
             return sqlite;
         }
