@@ -123,7 +123,7 @@ namespace USBrelay
                         Connect_button.Enabled = false;
                         connected = true;
 
-                        Image empty = (Bitmap)Properties.Resources.sdempty;
+                        Image empty = Properties.Resources.sdempty;
 
                         Relay1_picturebox.Image = empty;
                         Relay2_picturebox.Image = empty;
@@ -192,13 +192,13 @@ namespace USBrelay
             // fixed prefix in all requests, byte 5 is the command and byte 6 its argument.
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             // Read puts the reply into the same buffer, overwriting the request bytes.
@@ -217,13 +217,13 @@ namespace USBrelay
             // 0x0b is sent the whole mask with one bit flipped, so the other LEDs keep the state
             // the board reported. For example, a mask of 0x21 becomes 0x20, which turns off only
             // relay 1's LED.
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0b;
-            request[6] = (byte)xored;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0b;
+            request[6] = xored;
 
             dev.Write(request);
 
@@ -248,13 +248,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -264,13 +264,13 @@ namespace USBrelay
             byte xored = (byte)(current_state ^ 0x02); //XOR operation. we need relay 2 bit so xor 0000 0010 which is 2. this will toggle led 2.
 
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0b;
-            request[6] = (byte)xored;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0b;
+            request[6] = xored;
 
             dev.Write(request);
 
@@ -295,13 +295,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -311,13 +311,13 @@ namespace USBrelay
             byte xored = (byte)(current_state ^ 0x04); //XOR operation. we need relay 3 bit so xor 0000 0100 which is 4. this will toggle led 3.
 
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0b;
-            request[6] = (byte)xored;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0b;
+            request[6] = xored;
 
             dev.Write(request);
 
@@ -342,13 +342,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -358,13 +358,13 @@ namespace USBrelay
             byte xored = (byte)(current_state ^ 0x08); //XOR operation. we need relay 4 bit so xor 0000 1000 which is 8. this will toggle led 4.
 
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0b;
-            request[6] = (byte)xored;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0b;
+            request[6] = xored;
 
             dev.Write(request);
 
@@ -390,13 +390,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -410,13 +410,13 @@ namespace USBrelay
             byte xored = (byte)(current_state ^ 0x10); //XOR operation. we need relay 5 bit so xor 0001 0000 which is 16. this will toggle led 5.
 
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0b;
-            request[6] = (byte)xored;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0b;
+            request[6] = xored;
 
             dev.Write(request);
 
@@ -442,13 +442,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -458,13 +458,13 @@ namespace USBrelay
             byte xored = (byte)(current_state ^ 0x20); //XOR operation. we need the heartbeat bit so xor 0010 0000 which is 32. this will toggle the heartbeat led.
 
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0b;
-            request[6] = (byte)xored;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0b;
+            request[6] = xored;
 
             dev.Write(request);
 
@@ -485,13 +485,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -810,13 +810,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x0a; //get status of all Relays.
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x0a; //get status of all Relays.
+            request[6] = 0x00;
 
             dev.Write(request);
             dev.Read(request);
@@ -985,7 +985,7 @@ namespace USBrelay
             connected = false;
             Connect_button.Enabled = true;
 
-            Image empty = (Bitmap)Properties.Resources.sdempty;
+            Image empty = Properties.Resources.sdempty;
 
             Relay1_picturebox.Image = empty;
             Relay2_picturebox.Image = empty;
@@ -1051,13 +1051,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x01; //energize relay 1
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x01; //energize relay 1
+            request[6] = 0x00;
 
             dev.Write(request);
 
@@ -1093,13 +1093,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x00; //de-energize relay 1
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x00; //de-energize relay 1
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 1 De-Energized\r\n";
@@ -1129,13 +1129,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x03; //energize relay 2
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x03; //energize relay 2
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 2 Energized\r\n";
@@ -1164,13 +1164,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x02; //de-energize relay 2
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x02; //de-energize relay 2
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 2 De-Energized\r\n";
@@ -1199,13 +1199,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x05; //energize relay 3
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x05; //energize relay 3
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 3 Energized\r\n";
@@ -1234,13 +1234,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x04; //de-energize relay 3
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x04; //de-energize relay 3
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 3 De-Energized\r\n";
@@ -1269,13 +1269,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x07; //energize relay 4
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x07; //energize relay 4
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 4 Energized\r\n";
@@ -1304,13 +1304,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x06; //de-energize relay 4
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x06; //de-energize relay 4
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 4 De-Energized\r\n";
@@ -1339,13 +1339,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x09; //energize relay 5
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x09; //energize relay 5
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 5 Energized\r\n";
@@ -1374,13 +1374,13 @@ namespace USBrelay
 
             byte[] request = new byte[33];
 
-            request[0] = (byte)0;
-            request[1] = (byte)0x45;
-            request[2] = (byte)0x54;
-            request[3] = (byte)0x65;
-            request[4] = (byte)0x6b;
-            request[5] = (byte)0x08; //de-energize relay 5
-            request[6] = (byte)0x00;
+            request[0] = 0;
+            request[1] = 0x45;
+            request[2] = 0x54;
+            request[3] = 0x65;
+            request[4] = 0x6b;
+            request[5] = 0x08; //de-energize relay 5
+            request[6] = 0x00;
 
             dev.Write(request);
             Debug_textbox.Text += "Relay 5 De-Energized\r\n";
