@@ -106,8 +106,8 @@ namespace USBrelay
                     mypid = h.Pid.ToString("X4");
                     man = h.Manufacturer;
                     int mypid_plain = Math.Abs(h.Pid);
-                    string poop = USBrelayBoards_combo_box.Text;
-                    string[] words = poop.Split(' ');
+                    string board_text = USBrelayBoards_combo_box.Text;
+                    string[] words = board_text.Split(' ');
                     // Combo items have the form "<PID> - USB Relay Board 5s", so the first
                     // space-separated word is the PID. For example, "01AF - USB Relay Board 5s"
                     // gives "01AF".
@@ -586,15 +586,15 @@ namespace USBrelay
             sqlite_datareader = sqlite_cmd.ExecuteReader();
             while (sqlite_datareader.Read())
             {
-                string myreader0 = sqlite_datareader.GetString(2);
-                string myreader1 = sqlite_datareader.GetString(3);
+                string pid = sqlite_datareader.GetString(2);
+                string default_board = sqlite_datareader.GetString(3);
 
-                USBrelayBoards_combo_box.Items.Add(myreader0 + " - USB Relay Board 5s");
+                USBrelayBoards_combo_box.Items.Add(pid + " - USB Relay Board 5s");
 
                 // On a DropDownList, setting Text selects the matching item. If several rows are
                 // flagged "YES", the last one read stays selected; with none, the selection stays
                 // empty.
-                if (myreader1 == "YES") { USBrelayBoards_combo_box.Text = myreader0 + " - USB Relay Board 5s"; }
+                if (default_board == "YES") { USBrelayBoards_combo_box.Text = pid + " - USB Relay Board 5s"; }
 
 
 
@@ -714,8 +714,8 @@ namespace USBrelay
 
             else
             {
-                string poop = USBrelayBoards_combo_box.Text;
-                string[] words = poop.Split(' ');
+                string board_text = USBrelayBoards_combo_box.Text;
+                string[] words = board_text.Split(' ');
                 string pid_string = words[0];
 
                 sqlite_conn = CreateConnection();
@@ -737,9 +737,9 @@ namespace USBrelay
 
                 while (sqlite_datareader.Read())
                 {
-                    string myreader = sqlite_datareader.GetString(2);
+                    string stored_pid = sqlite_datareader.GetString(2);
 
-                    if(pid_string == myreader)
+                    if(pid_string == stored_pid)
                     {
                         sqlite_cmd2.ExecuteNonQuery();
                     }
@@ -763,8 +763,8 @@ namespace USBrelay
 
             else
             {
-                string poop = USBrelayBoards_combo_box.Text;
-                string[] words = poop.Split(' ');
+                string board_text = USBrelayBoards_combo_box.Text;
+                string[] words = board_text.Split(' ');
                 string pid_string = words[0];
 
                 sqlite_conn = CreateConnection();
@@ -902,8 +902,8 @@ namespace USBrelay
             fw_oct3_label.Text = Convert.ToChar(request[11]).ToString();
             fw_oct4_label.Text = Convert.ToChar(request[12]).ToString();
             //labels ready. now we need to read them from SQL.
-            string poop = USBrelayBoards_combo_box.Text;
-            string[] words = poop.Split(' ');
+            string board_text = USBrelayBoards_combo_box.Text;
+            string[] words = board_text.Split(' ');
             // Same PID extraction as in Connect_button_Click.
             string pid = words[0];
             //*******************************************
@@ -947,6 +947,7 @@ namespace USBrelay
                 relay5_NO_label = sqlite_datareader.GetString(27);
                 relay5_CONF = sqlite_datareader.GetString(28);
 
+                // A read-only text box shows its ForeColor (green) only once BackColor is set.
                 Relay1_State_textbox.BackColor = Relay1_State_textbox.BackColor;
                 Relay2_State_textbox.BackColor = Relay2_State_textbox.BackColor;
                 Relay3_State_textbox.BackColor = Relay3_State_textbox.BackColor;
@@ -1440,8 +1441,7 @@ namespace USBrelay
         {
             // mypid still holds the connected board's PID from Connect_button_Click. The relay
             // number is passed as the text "1" to "5".
-            string pid = mypid;
-            EditRelayForm f = new EditRelayForm(pid, "1");
+            EditRelayForm f = new EditRelayForm(mypid, "1");
             f.ShowDialog();
             // Re-reads the board and database so edits made in the dialog show at once; this also
             // talks to the device.
@@ -1450,31 +1450,27 @@ namespace USBrelay
 
         private void Relay2_Edit_button_Click(object sender, EventArgs e)
         {
-            string pid = mypid;
-            EditRelayForm f = new EditRelayForm(pid, "2");
+            EditRelayForm f = new EditRelayForm(mypid, "2");
             f.ShowDialog();
             SetBoardStatus();
         }
         private void Relay3_Edit_button_Click(object sender, EventArgs e)
         {
-            string pid = mypid;
-            EditRelayForm f = new EditRelayForm(pid, "3");
+            EditRelayForm f = new EditRelayForm(mypid, "3");
             f.ShowDialog();
             SetBoardStatus();
         }
 
         private void Relay4_Edit_button_Click(object sender, EventArgs e)
         {
-            string pid = mypid;
-            EditRelayForm f = new EditRelayForm(pid, "4");
+            EditRelayForm f = new EditRelayForm(mypid, "4");
             f.ShowDialog();
             SetBoardStatus();
         }
 
         private void Relay5_Edit_button_Click(object sender, EventArgs e)
         {
-            string pid = mypid;
-            EditRelayForm f = new EditRelayForm(pid, "5");
+            EditRelayForm f = new EditRelayForm(mypid, "5");
             f.ShowDialog();
             SetBoardStatus();
         }
@@ -1488,9 +1484,8 @@ namespace USBrelay
 
         private void RelayScripts_button_Click(object sender, EventArgs e)
         {
-            string pidx = mypid;
             // The scripts dialog gets the connected board's PID; nothing is refreshed afterwards.
-            RelayScriptsForm f = new RelayScriptsForm(pidx);
+            RelayScriptsForm f = new RelayScriptsForm(mypid);
             f.ShowDialog();
         }
 
