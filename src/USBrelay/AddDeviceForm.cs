@@ -58,15 +58,15 @@ namespace USBrelay
         {
             // The selected item's text; with nothing selected it is empty (Mono's GetItemText
             // throws on no item).
-            string tmp = Device_List.Text;
+            string item = Device_List.Text;
 
-            if (string.IsNullOrEmpty(tmp))
+            if (string.IsNullOrEmpty(item))
             {
                 MessageBox.Show("Choose a Relay Board from the list!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
-                string[] split = tmp.Split(new char[] { ' ' });
+                string[] split = item.Split(new char[] { ' ' });
                 string pid = split[0];
                 sqlite_conn = CreateConnection();
                 SQLiteDataReader sqlite_datareader;
