@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace USBrelay
@@ -72,9 +71,7 @@ namespace USBrelay
                 return;
             }
 
-            int numitems = SelectedCommands_listbox.Items.Count;
-
-            if (numitems == 0)
+            if (SelectedCommands_listbox.Items.Count == 0)
             {
                 MessageBox.Show("Enter some Relay Script commands!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -86,8 +83,7 @@ namespace USBrelay
                 {
                     SelectedCommands_listbox.SetSelected(i, true);
                     var item = (ListItem)SelectedCommands_listbox.SelectedItem;
-                    string displayTxt = item.Value;
-                    cmds += (displayTxt + ".");
+                    cmds += (item.Value + ".");
                 }
 
                 SelectedCommands_listbox.ClearSelected();
@@ -145,13 +141,11 @@ namespace USBrelay
             try
             {
                 var item = (ListItem)AvailableCommands_listbox.SelectedItem;
-                string displayTxt = item.Value;
-                string value = AvailableCommands_listbox.SelectedItem.ToString();
 
                 SelectedCommands_listbox.Items.Add(new ListItem
                 {
-                    Name = value,
-                    Value = displayTxt
+                    Name = item.Name,
+                    Value = item.Value
                 });
             }
             catch (Exception)
@@ -183,7 +177,7 @@ namespace USBrelay
             }
         }
 
-            public void Populate_Available_Commands()
+        public void Populate_Available_Commands()
         {
             AvailableCommands_listbox.Items.Add(new ListItem
             {
@@ -266,11 +260,11 @@ namespace USBrelay
             });
             for (int i = 2; i < 11; i++)
             {
-                int ms_hrs = (i * 3600);
+                int secs = (i * 3600);
                 AvailableCommands_listbox.Items.Add(new ListItem
                 {
                     Name = "Delay " + i.ToString() + " Hours",
-                    Value = ms_hrs.ToString()
+                    Value = secs.ToString()
                 });
             }
         }
@@ -320,13 +314,12 @@ namespace USBrelay
         {
             string[] commands = ScriptCommands.Split('.');
 
-            int len = commands.Count();
-            for (int i = 0; i < len; i++)
+            for (int i = 0; i < commands.Length; i++)
             {
                 string token = commands[i];
                     if (string.IsNullOrEmpty(token))
                     {
-                        return; // Way End.
+                        return; // The list ends with a '.', so the last part is empty.
                     }
                     else
                     {
@@ -461,8 +454,7 @@ namespace USBrelay
                                                                         }
                                                                         else
                                                                         {
-                                                                            int i_hrs = Int32.Parse(token);
-                                                                            int hrs = (i_hrs / 60) / 60;
+                                                                            int hrs = (secs / 60) / 60;
                                                                             SelectedCommands_listbox.Items.Add(new ListItem
                                                                             {
                                                                                 Name = "Delay " + hrs.ToString() + " Hours",
@@ -483,13 +475,13 @@ namespace USBrelay
                         }
                     }
             }
-    }
+        }
 
 
         public System.Data.SQLite.SQLiteConnection CreateConnection()
         {
-            string dbPath = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData); //  Get the local data directory
-            string myapp_dir = dbPath + @"\BelvoDex\USBrelay";
+            string appDataDir = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData); //  Get the application data folder
+            string myapp_dir = appDataDir + @"\BelvoDex\USBrelay";
             string myDB = myapp_dir + @"\USBrelay.db";
 
             System.Data.SQLite.SQLiteConnection sqlite_conn;
@@ -516,7 +508,7 @@ namespace USBrelay
             txt.SelectionStart = SelectionStart;
         }
 
-        private void Cancel_buton_Click(object sender, EventArgs e)
+        private void Cancel_button_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -555,7 +547,7 @@ namespace USBrelay
             this.ADD_Command_button = new System.Windows.Forms.Button();
             this.Remove_Command_button = new System.Windows.Forms.Button();
             this.Save_Script_button = new System.Windows.Forms.Button();
-            this.Cancel_buton = new System.Windows.Forms.Button();
+            this.Cancel_button = new System.Windows.Forms.Button();
             this.id_label = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
@@ -676,16 +668,16 @@ namespace USBrelay
             this.Save_Script_button.UseVisualStyleBackColor = true;
             this.Save_Script_button.Click += new System.EventHandler(this.Save_Script_button_Click);
             // 
-            // Cancel_buton
+            // Cancel_button
             // 
-            this.Cancel_buton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Cancel_buton.Location = new System.Drawing.Point(430, 392);
-            this.Cancel_buton.Name = "Cancel_buton";
-            this.Cancel_buton.Size = new System.Drawing.Size(103, 46);
-            this.Cancel_buton.TabIndex = 11;
-            this.Cancel_buton.Text = "Cancel";
-            this.Cancel_buton.UseVisualStyleBackColor = true;
-            this.Cancel_buton.Click += new System.EventHandler(this.Cancel_buton_Click);
+            this.Cancel_button.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Cancel_button.Location = new System.Drawing.Point(430, 392);
+            this.Cancel_button.Name = "Cancel_button";
+            this.Cancel_button.Size = new System.Drawing.Size(103, 46);
+            this.Cancel_button.TabIndex = 11;
+            this.Cancel_button.Text = "Cancel";
+            this.Cancel_button.UseVisualStyleBackColor = true;
+            this.Cancel_button.Click += new System.EventHandler(this.Cancel_button_Click);
             // 
             // id_label
             // 
@@ -703,7 +695,7 @@ namespace USBrelay
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.id_label);
-            this.Controls.Add(this.Cancel_buton);
+            this.Controls.Add(this.Cancel_button);
             this.Controls.Add(this.Save_Script_button);
             this.Controls.Add(this.Remove_Command_button);
             this.Controls.Add(this.ADD_Command_button);
@@ -743,7 +735,7 @@ namespace USBrelay
         private System.Windows.Forms.Button ADD_Command_button;
         private System.Windows.Forms.Button Remove_Command_button;
         private System.Windows.Forms.Button Save_Script_button;
-        private System.Windows.Forms.Button Cancel_buton;
+        private System.Windows.Forms.Button Cancel_button;
         private System.Windows.Forms.Label id_label;
     }
 }
