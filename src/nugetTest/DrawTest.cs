@@ -15,14 +15,14 @@ namespace nugetTest
 		/// <summary>
 		/// Ticker x position, starting at 800.
 		/// </summary>
-		public int xxx = 800;
+		public int tickerX = 800;
 
 		// RDB Logo 
-		public int yyy = -100;
+		public int logoY = -100;
 		/// <summary>
 		/// Logo x position once the drop-in finishes.
 		/// </summary>
-		public int xx = 75;
+		public int logoX = 75;
 		/// <summary>
 		/// False means the logo is moving right to left.
 		/// </summary>
@@ -115,53 +115,53 @@ namespace nugetTest
 
 			// The logo drops in from y = -100 one pixel per frame until y = 11, then bounces
 			// sideways between x = 0 and 160 at y = 10.
-			if (yyy <= 10)
+			if (logoY <= 10)
 			{
-				yyy++;
-				Editor.spriteBatch.Draw(titleTexture, new Vector2(75, yyy), Color.White);
+				logoY++;
+				Editor.spriteBatch.Draw(titleTexture, new Vector2(75, logoY), Color.White);
 			}
 			else
 			{
 				if (movingLeftRight == false) // Right to Left
 				{
-					xx--;
-					if (xx <= 0)
+					logoX--;
+					if (logoX <= 0)
 					{
 						movingLeftRight = true;
-						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(logoX, 10), Color.White);
 					}
 					else
 					{
-						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(logoX, 10), Color.White);
 					}
 
 				}
 				else
 				{
-					xx++;
-					if (xx >= 160)
+					logoX++;
+					if (logoX >= 160)
 					{
 						movingLeftRight = false;
-						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(logoX, 10), Color.White);
 					}
 					else
 					{
-						Editor.spriteBatch.Draw(titleTexture, new Vector2(xx, 10), Color.White);
+						Editor.spriteBatch.Draw(titleTexture, new Vector2(logoX, 10), Color.White);
 					}
 
 				}
 
 			}
 
-			// The ticker moves 3 pixels left per frame; once xxx drops below -10400 it restarts at
-			// 800, so one pass is about 3733 frames long.
-			xxx -= 3;
+			// The ticker moves 3 pixels left per frame; once tickerX drops below -10400 it restarts
+			// at 800, so one pass is about 3733 frames long.
+			tickerX -= 3;
 
-			Editor.spriteBatch.DrawString(font, Message, new Vector2(xxx, 468), Color.White);
+			Editor.spriteBatch.DrawString(font, Message, new Vector2(tickerX, 468), Color.White);
 
-			if (xxx < -10400)
+			if (tickerX < -10400)
 			{
-				xxx = 800;
+				tickerX = 800;
 			}
 
 			Editor.spriteBatch.End();

@@ -24,8 +24,8 @@ namespace USBrelay.Tests
                 {
                     later.Dispose();
                     DrawTest draw = Field<DrawTest>(about, "drawTest1");
-                    logoY = draw.yyy;
-                    tickerX = draw.xxx;
+                    logoY = draw.logoY;
+                    tickerX = draw.tickerX;
                     playing = MediaPlayer.State;
                     about.Close();
                 };
