@@ -2,12 +2,10 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.IO.Ports;
-using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using static Microsoft.VisualBasic.CompilerServices.Operators;
 
 namespace USBRelay
 {
@@ -30,17 +28,17 @@ namespace USBRelay
 			{
 				// The setter moves the DataReceived handler from the old port to the new one, so a
 				// replaced port never keeps calling DataReceived.
-				SerialDataReceivedEventHandler value2 = DataReceived;
-				SerialPort serialPort = _serialPort;
-				if (serialPort != null)
+				SerialDataReceivedEventHandler handler = DataReceived;
+				SerialPort port = _serialPort;
+				if (port != null)
 				{
-					serialPort.DataReceived -= value2;
+					port.DataReceived -= handler;
 				}
 				_serialPort = value;
-				serialPort = _serialPort;
-				if (serialPort != null)
+				port = _serialPort;
+				if (port != null)
 				{
-					serialPort.DataReceived += value2;
+					port.DataReceived += handler;
 				}
 			}
 		}
@@ -81,13 +79,13 @@ namespace USBRelay
 				// catch.
 				checked
 				{
-					int lastArg = Enumerable.Count(sArgs) - 1;
+					int lastArg = sArgs.Length - 1;
 					int argIndex = 0;
 					while (argIndex <= lastArg)
 					{
 						// Substring(0, 2) throws on a one-character argument. The outer catch then
 						// reports a parsing error rather than showing help.
-						string argSwitch = sArgs[argIndex].ToString().ToLower().Trim()
+						string argSwitch = sArgs[argIndex].ToLower().Trim()
 							.Substring(0, 2);
 						if (Operators.CompareString(argSwitch, "-c", false) == 0)
 						{
@@ -99,10 +97,10 @@ namespace USBRelay
 								// as "COM3". The comparison is case-sensitive against the system's
 								// port names. If nothing matches, SerialFoundCOMPort stays empty
 								// and the "COM port not found" branch runs.
-								if (Operators.CompareString(My.MyProject.Computer.Ports.SerialPortNames[portIndex].ToString(), "COM" + sArgs[argIndex].ToString().ToLower().Trim()
+								if (Operators.CompareString(My.MyProject.Computer.Ports.SerialPortNames[portIndex], "COM" + sArgs[argIndex].ToLower().Trim()
 									.Substring(3), false) == 0)
 								{
-									modUSBRelay.SerialFoundCOMPort = "COM" + sArgs[argIndex].ToString().ToLower().Trim()
+									SerialFoundCOMPort = "COM" + sArgs[argIndex].ToLower().Trim()
 										.Substring(3);
 								}
 								portIndex++;
@@ -110,7 +108,7 @@ namespace USBRelay
 						}
 						else if (Operators.CompareString(argSwitch, "-r", false) == 0)
 						{
-							relayArgs = sArgs[argIndex].ToString().ToLower().Trim()
+							relayArgs = sArgs[argIndex].ToLower().Trim()
 								.Substring(3);
 							// Everything except digits and '#' is removed. For example,
 							// "-r:1#1#2#0" becomes "1#1#2#0", which splits into four parts and
@@ -118,9 +116,9 @@ namespace USBRelay
 							relayArgs = Regex.Replace(relayArgs, "[^0-9#]*", "");
 							// An odd part count cannot form relay/state pairs, so the whole run
 							// falls back to help.
-							if (Enumerable.Count(relayArgs.Split('#')) % 2 == 0)
+							if (relayArgs.Split('#').Length % 2 == 0)
 							{
-								int lastPart = Enumerable.Count(relayArgs.Split('#')) - 1;
+								int lastPart = relayArgs.Split('#').Length - 1;
 								int partIndex = 0;
 								while (partIndex <= lastPart)
 								{
@@ -135,33 +133,33 @@ namespace USBRelay
 							}
 							else
 							{
-								modUSBRelay.ApplicationViewHelp = true;
+								ApplicationViewHelp = true;
 							}
 						}
 						else if (Operators.CompareString(argSwitch, "-q", false) == 0)
 						{
-							modUSBRelay.ApplicationSilent = true;
+							ApplicationSilent = true;
 						}
 						else if (Operators.CompareString(argSwitch, "-b", false) == 0)
 						{
 							// Unlike the other switches, this text is not lowercased, so the
 							// message keeps its case.
-							modUSBRelay.ApplicationOutput = sArgs[argIndex].ToString().Trim()
+							ApplicationOutput = sArgs[argIndex].Trim()
 								.Substring(3);
 						}
 						else
 						{
-							modUSBRelay.ApplicationViewHelp = true;
+							ApplicationViewHelp = true;
 						}
 						argIndex++;
 					}
 					// Help is also shown when no pair was collected, for example when -r is absent
 					// or every pair was skipped.
-					if (!modUSBRelay.ApplicationViewHelp & SerialToSend.Count != 0)
+					if (!ApplicationViewHelp & SerialToSend.Count != 0)
 					{
-						if (Operators.CompareString(modUSBRelay.SerialFoundCOMPort, "", false) != 0)
+						if (Operators.CompareString(SerialFoundCOMPort, "", false) != 0)
 						{
-							modUSBRelay.SerialConnect(modUSBRelay.SerialFoundCOMPort);
+							SerialConnect(SerialFoundCOMPort);
 							int lastCommand = SerialToSend.Count - 1;
 							int commandIndex = 0;
 							while (commandIndex <= lastCommand)
@@ -173,50 +171,50 @@ namespace USBRelay
 									// The "&H" prefix makes Conversions.ToByte read the value as
 									// hexadecimal, so relay "10" is sent as 16. A value above FF
 									// overflows, and SerialSend catches it.
-									modUSBRelay.SerialSend("&H" + SerialToSend[commandIndex].ToString().Split(',')[0], "&H" + SerialToSend[commandIndex].ToString().Split(',')[1]);
+									SerialSend("&H" + SerialToSend[commandIndex].ToString().Split(',')[0], "&H" + SerialToSend[commandIndex].ToString().Split(',')[1]);
 								}
 								commandIndex++;
 							}
-							modUSBRelay.SerialDisconnect();
+							SerialDisconnect();
 						}
 						else
 						{
-							if (!modUSBRelay.ApplicationSilent)
+							if (!ApplicationSilent)
 							{
 								Console.WriteLine("ERROR: COM port not found.");
 								Console.WriteLine("------------------------------------------------");
 							}
-							modUSBRelay.ApplicationErrorResult = true;
+							ApplicationErrorResult = true;
 						}
 					}
 					else
 					{
-						modUSBRelay.ShowHelp();
+						ShowHelp();
 					}
 				}
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				if (!modUSBRelay.ApplicationSilent)
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("ERROR: Parsing arguments.");
 					Console.WriteLine("------------------------------------------------");
 					Console.WriteLine("Please run USBRelay.exe -h for help.");
 				}
-				modUSBRelay.ApplicationErrorResult = true;
+				ApplicationErrorResult = true;
 				ProjectData.ClearProjectError();
 			}
 			// "ERROR" is written even with -q and without a newline, so a caller can test the
 			// output for it.
-			if (modUSBRelay.ApplicationErrorResult)
+			if (ApplicationErrorResult)
 			{
 				Console.Write("ERROR");
 				return;
 			}
-			if (Operators.CompareString(modUSBRelay.ApplicationOutput, "", false) != 0)
+			if (Operators.CompareString(ApplicationOutput, "", false) != 0)
 			{
-				Console.WriteLine(modUSBRelay.ApplicationOutput);
+				Console.WriteLine(ApplicationOutput);
 			}
 		}
 
@@ -225,13 +223,12 @@ namespace USBRelay
 		/// </summary>
 		static modUSBRelay()
 		{
-			var serialPort = new SerialPort();
-			modUSBRelay.serialPort = serialPort;
-			modUSBRelay.SerialFoundCOMPort = "";
-			modUSBRelay.ApplicationSilent = false;
-			modUSBRelay.ApplicationOutput = "";
-			modUSBRelay.ApplicationViewHelp = false;
-			modUSBRelay.ApplicationErrorResult = false;
+			serialPort = new SerialPort();
+			SerialFoundCOMPort = "";
+			ApplicationSilent = false;
+			ApplicationOutput = "";
+			ApplicationViewHelp = false;
+			ApplicationErrorResult = false;
 		}
 
 		private static void SerialConnect(string SerialCOMPort)
@@ -242,30 +239,30 @@ namespace USBRelay
 				{
 					serialPort.Close();
 					serialPort.Dispose();
-					modUSBRelay.serialPort = null;
+					serialPort = null;
 				}
-				SerialPort port = modUSBRelay.serialPort;
-				port.PortName = SerialCOMPort.ToString();
+				SerialPort port = serialPort;
+				port.PortName = SerialCOMPort;
 				port.BaudRate = 9600;
 				port.Parity = Parity.None;
 				port.DataBits = 8;
 				port.StopBits = StopBits.One;
-				modUSBRelay.serialPort.Open();
-				if (!modUSBRelay.ApplicationSilent)
+				serialPort.Open();
+				if (!ApplicationSilent)
 				{
-					Console.WriteLine("Connected to: " + SerialCOMPort.ToString());
+					Console.WriteLine("Connected to: " + SerialCOMPort);
 				}
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				if (!modUSBRelay.ApplicationSilent)
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("ERROR: Connect.");
 					Console.WriteLine("------------------------------------------------");
-					Console.WriteLine(ex.Message.ToString());
+					Console.WriteLine(ex.Message);
 				}
-				modUSBRelay.ApplicationErrorResult = true;
+				ApplicationErrorResult = true;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -285,8 +282,8 @@ namespace USBRelay
 					Conversions.ToByte(Relay),
 					Conversions.ToByte(State)
 				};
-				modUSBRelay.serialPort.Write(command, 0, command.Length);
-				if (!modUSBRelay.ApplicationSilent)
+				serialPort.Write(command, 0, command.Length);
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("Sending to: Relay: " + Relay + ", State: " + State);
 				}
@@ -294,13 +291,13 @@ namespace USBRelay
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				if (!modUSBRelay.ApplicationSilent)
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("ERROR: Send.");
 					Console.WriteLine("------------------------------------------------");
-					Console.WriteLine(ex.Message.ToString());
+					Console.WriteLine(ex.Message);
 				}
-				modUSBRelay.ApplicationErrorResult = true;
+				ApplicationErrorResult = true;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -309,10 +306,10 @@ namespace USBRelay
 		{
 			try
 			{
-				modUSBRelay.serialPort.Close();
-				modUSBRelay.serialPort.Dispose();
-				modUSBRelay.serialPort = null;
-				if (!modUSBRelay.ApplicationSilent)
+				serialPort.Close();
+				serialPort.Dispose();
+				serialPort = null;
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("Succesful disconnect.");
 				}
@@ -320,13 +317,13 @@ namespace USBRelay
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				if (!modUSBRelay.ApplicationSilent)
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("ERROR: Disconnect.");
 					Console.WriteLine("------------------------------------------------");
-					Console.WriteLine(ex.Message.ToString());
+					Console.WriteLine(ex.Message);
 				}
-				modUSBRelay.ApplicationErrorResult = true;
+				ApplicationErrorResult = true;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -339,21 +336,21 @@ namespace USBRelay
 		{
 			try
 			{
-				if (!modUSBRelay.ApplicationSilent)
+				if (!ApplicationSilent)
 				{
-					Console.WriteLine("Serial received: " + modUSBRelay.serialPort.ReadExisting());
+					Console.WriteLine("Serial received: " + serialPort.ReadExisting());
 				}
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				if (!modUSBRelay.ApplicationSilent)
+				if (!ApplicationSilent)
 				{
 					Console.WriteLine("ERROR: Data received.");
 					Console.WriteLine("------------------------------------------------");
-					Console.WriteLine(ex.Message.ToString());
+					Console.WriteLine(ex.Message);
 				}
-				modUSBRelay.ApplicationErrorResult = true;
+				ApplicationErrorResult = true;
 				ProjectData.ClearProjectError();
 			}
 		}
