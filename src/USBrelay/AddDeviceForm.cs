@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace USBrelay
@@ -85,8 +84,8 @@ namespace USBrelay
                 {
                     // Column 2 of Main holds the PID. The comparison is exact, so stored values
                     // must use the same four-digit uppercase hex form.
-                    string pid_exists = sqlite_datareader.GetString(2);
-                    if (object.Equals(pid_exists, pid))
+                    string stored_pid = sqlite_datareader.GetString(2);
+                    if (object.Equals(stored_pid, pid))
                     {
                         MessageBox.Show("Relay Board " + pid + " already entered in database!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         sqlite_datareader.Close();
