@@ -16,7 +16,7 @@ namespace USBrelay
             }
         }
 
-        public string _the_pid;
+        public string _pid;
         public string _dbid;
         public System.Data.SQLite.SQLiteConnection sqlite_conn;
         public string Relay1Name, Relay2Name, Relay3Name, Relay4Name, Relay5Name;
@@ -30,7 +30,7 @@ namespace USBrelay
         public AddRelayScriptForm(string mypid, string id)
         {
             this.InitializeComponent();
-            _the_pid = mypid;
+            _pid = mypid;
             _dbid = id;
         }
 
@@ -99,7 +99,7 @@ namespace USBrelay
                 sqlite_conn = CreateConnection();
                 System.Data.SQLite.SQLiteCommand sqlite_cmd = sqlite_conn.CreateCommand();
                 sqlite_cmd.CommandText = "INSERT INTO RelayScripts(PID,NAME,DESCRIPTION,COMMANDS) VALUES (@pid,@name,@notes,@cmds)";
-                sqlite_cmd.Parameters.AddWithValue("@pid", _the_pid);
+                sqlite_cmd.Parameters.AddWithValue("@pid", _pid);
                 sqlite_cmd.Parameters.AddWithValue("@name", name);
                 sqlite_cmd.Parameters.AddWithValue("@notes", notes);
                 sqlite_cmd.Parameters.AddWithValue("@cmds", cmds);
@@ -275,7 +275,7 @@ namespace USBrelay
             System.Data.SQLite.SQLiteDataReader sqlite_datareader;
             System.Data.SQLite.SQLiteCommand sqlite_cmd = sqlite_conn.CreateCommand();
             sqlite_cmd.CommandText = "SELECT * FROM Main WHERE PID = @pid";
-            sqlite_cmd.Parameters.AddWithValue("@pid", _the_pid);
+            sqlite_cmd.Parameters.AddWithValue("@pid", _pid);
 
             sqlite_datareader = sqlite_cmd.ExecuteReader();
             while (sqlite_datareader.Read())
