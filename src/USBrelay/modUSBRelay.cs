@@ -241,12 +241,11 @@ namespace USBRelay
 					serialPort.Dispose();
 					serialPort = null;
 				}
-				SerialPort port = serialPort;
-				port.PortName = SerialCOMPort;
-				port.BaudRate = 9600;
-				port.Parity = Parity.None;
-				port.DataBits = 8;
-				port.StopBits = StopBits.One;
+				serialPort.PortName = SerialCOMPort;
+				serialPort.BaudRate = 9600;
+				serialPort.Parity = Parity.None;
+				serialPort.DataBits = 8;
+				serialPort.StopBits = StopBits.One;
 				serialPort.Open();
 				if (!ApplicationSilent)
 				{
