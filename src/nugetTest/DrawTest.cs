@@ -42,19 +42,19 @@ namespace nugetTest
 
 			// The textures are read straight from files relative to the working directory, and
 			// FileMode.Open throws if a file is missing.
-			using (Stream str = new FileStream("Content/RDBtitle.png", FileMode.Open))
+			using (Stream stream = new FileStream("Content/RDBtitle.png", FileMode.Open))
 			{
-				titleTexture = Texture2D.FromStream(GraphicsDevice, str);
+				titleTexture = Texture2D.FromStream(GraphicsDevice, stream);
 			}
 
-			using (Stream sr = new FileStream("Content/RB1.png", FileMode.Open))
+			using (Stream stream = new FileStream("Content/RB1.png", FileMode.Open))
 			{
-				rbTexture = Texture2D.FromStream(GraphicsDevice, sr);
+				rbTexture = Texture2D.FromStream(GraphicsDevice, stream);
 			}
 
-			using (Stream sst = new FileStream("Content/RB2.png", FileMode.Open))
+			using (Stream stream = new FileStream("Content/RB2.png", FileMode.Open))
 			{
-				rbTexture2 = Texture2D.FromStream(GraphicsDevice, sst);
+				rbTexture2 = Texture2D.FromStream(GraphicsDevice, stream);
 			}
 
 			font = Editor.Content.Load<SpriteFont>("ComicSans");
